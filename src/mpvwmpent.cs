@@ -16,7 +16,7 @@ namespace mpvwmp_
     /// message list through FillMessageObject, then either rethrown or, for PerformTask hooks,
     /// turned into false.
     /// </summary>
-    public class mpvwmpent : IILBO, IContext, Plf.IIlboCallOut
+    public class mpvwmpent : IILBO, IContext, Plf::IIlboCallOut
     {
         #region IImplementation
         /// <summary>
