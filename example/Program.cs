@@ -222,7 +222,7 @@ namespace mpvwmp_.Example
                 Console.WriteLine("     " + string.Join(" | ", sMessage));
             HttpContext.Current = null;
             callOut.FillMessageObject(sScreen + " : PerformTask(sControlID = \"" + sControlID + "\")", "ILBO0009", ex.Message);
-            Console.WriteLine("   outside the request: nothing thrown, messages in the session still {0}", messages.Count);
+            Console.WriteLine("   outside the request: nothing recorded (the session still holds {0}), nothing thrown", messages.Count);
         }
     }
 }

@@ -476,7 +476,7 @@ namespace mpvwmp_.Tests
             {
                 HttpSessionState oSession = BeginRequest();
                 callOut.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", "no entry");
-                Assert.Equal(0, oSession.Count);
+                Assert.Empty(oSession);
 
                 HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
                 callOut.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", "no session");
