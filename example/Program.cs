@@ -150,7 +150,6 @@ namespace mpvwmp_.Example
                 bService &= callOut.ExecuteService_Start(ref sService) & callOut.ExecuteService_End(ref sService) & sService == sServiceName;
                 return bService;
             };
-            bool bServiceResult = true;
             string sTargetURL, sURLs = "";
             bGoesOn = callOut.PreProcess1_Start(ref htContextItems) & ilbo.PreProcess1() & callOut.PreProcess1_End(ref htContextItems)
                 & callOut.PreProcess2_Start(ref htContextItems) & ilbo.PreProcess2() & ExecuteService()
@@ -163,7 +162,7 @@ namespace mpvwmp_.Example
             sURLs += sTargetURL;
             bGoesOn &= callOut.PerformTask_Before_ExecuteService(sControlID, sEventName, "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker);
             sURLs += sTargetURL;
-            bServiceResult = ExecuteService();
+            bool bServiceResult = ExecuteService();
             bGoesOn &= callOut.PerformTask_After_ExecuteService(sControlID, sEventName, "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult);
             sURLs += sTargetURL;
             bGoesOn &= ilbo.PerformTask(sControlID, sEventName, "", out sTargetURL);
@@ -216,12 +215,13 @@ namespace mpvwmp_.Example
             Console.WriteLine("12 error handlers: goes on = {0}, exception left as it is = {1}", bGoesOn, ex == exGiven && ex.InnerException == null);
 
             List<string[]> messages = ((Message)ISManager.GetMessageObject()).Messages;
-            callOut.FillMessageObject(sScreen + " : PerformTask(sControlID = \"" + sControlID + "\")", "ILBO0009", ex.Message);
+            string sMethod = sScreen + " : PerformTask(sControlID = \"" + sControlID + "\")";
+            callOut.FillMessageObject(sMethod, "ILBO0009", ex.Message);
             Console.WriteLine("13 error messages in the session: {0}", messages.Count);
             foreach (string[] sMessage in messages)
                 Console.WriteLine("     " + string.Join(" | ", sMessage));
             HttpContext.Current = null;
-            callOut.FillMessageObject(sScreen + " : PerformTask(sControlID = \"" + sControlID + "\")", "ILBO0009", ex.Message);
+            callOut.FillMessageObject(sMethod, "ILBO0009", ex.Message);
             Console.WriteLine("   outside the request: nothing recorded (the session still holds {0}), nothing thrown", messages.Count);
         }
     }

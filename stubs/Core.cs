@@ -1,7 +1,6 @@
 // Stand-in for the host web runtime's contract types (the runtime itself is not rebuilt).
 // It declares only the members that the screen classes write and that the tests and the example
 // call through these interfaces; SessionManager and Message keep the messages a screen reports.
-using System;
 using System.Collections.Generic;
 using System.Xml;
 using Ramco.VW.RT.Web.Controls;
