@@ -1668,7 +1668,8 @@ namespace mpvwmp_
         #region GetContextValue
 
         /// <summary>
-        /// Use this method to Get the Context Value
+        /// Use this method to Get the Context Value. It returns a boxed true for every context name,
+        /// as in the other screens; the GetContextValue stage hooks below return null instead.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
