@@ -2082,22 +2082,19 @@ namespace mpvwmp_
         {
             try
             {
-                HttpContext hc;
-                // HttpContext.Current is null outside a request thread. The next line would then
+                ISessionManager ISManager;
+                // HttpContext.Current is null outside a request thread. The line below would then
                 // throw, and the empty catch below absorbs it, so nothing is recorded.
-                hc = HttpContext.Current;
-
-                ISessionManager ism;
                 // The cast assumes the session entry is an ISessionManager. A missing entry or a
                 // different type ends in the empty catch, not in an error the caller can see.
-                ism = (ISessionManager)hc.Session["SessionManager"];
+                ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 
-                IMessage im;
-                im = ism.GetMessageObject();
+                IMessage IMsg;
+                IMsg = ISManager.GetMessageObject();
                 // The arguments go in this order: error number, message text, the method tag
                 // naming the failing entry point, an empty fourth argument, then "5". These are
                 // the same values passed in by every catch block in this class.
-                im.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
             catch (Exception)
             {

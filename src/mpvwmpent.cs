@@ -2519,13 +2519,13 @@ namespace mpvwmp_
                 // The session manager is looked up in the current HTTP session under the key
                 // "SessionManager". Outside a request, or with no such entry, this line throws,
                 // and the empty catch below swallows it, so no message is recorded.
-                ISessionManager islSes = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
-                IMessage ilbMsg = islSes.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The message is queued on the session's message object and not raised. The first
                 // three arguments are the error code, the exception text and the hook label. The
                 // user sees these codes (ILBO0001 to ILBO0019), so keep each code matched to its
                 // hook.
-                ilbMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
 
             catch (Exception)
