@@ -27,12 +27,9 @@ namespace mpvwmp_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl IC;
-                IC = null;
-
                 // Always returns null, whatever control ID is asked for. Callers must handle a
                 // null control.
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -54,9 +51,7 @@ namespace mpvwmp_
             {
                 // Returns an empty string for every link, data item and instance, so the screen
                 // gets no value from this handler.
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -100,11 +95,8 @@ namespace mpvwmp_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable IGV;
-                IGV = null;
-
                 // Always returns null, whatever variable name is asked for.
-                return IGV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -121,11 +113,9 @@ namespace mpvwmp_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-
                 // Reports success without running any service. The runtime's default flow
                 // therefore continues as though the task succeeded.
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -139,9 +129,7 @@ namespace mpvwmp_
             {
                 // Reports exactly one instance for every data item. This matches GetDataItem,
                 // which answers any instance with an empty string.
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -158,9 +146,7 @@ namespace mpvwmp_
             {
                 // All three PreProcess steps report success unconditionally. A false return is the
                 // only way to signal failure here, other than throwing.
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -173,9 +159,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -187,9 +171,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -283,9 +265,7 @@ namespace mpvwmp_
                 // Returns a boxed true for every context name. This differs from the
                 // GetContextValue_* hooks below, which return null, so callers of this member
                 // always get a non-null value.
-                object sValue = true;
-
-                return sValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -653,9 +633,7 @@ namespace mpvwmp_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl IC;
-                IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -667,9 +645,7 @@ namespace mpvwmp_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl IC;
-                IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -681,9 +657,7 @@ namespace mpvwmp_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl IC;
-                IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -695,9 +669,7 @@ namespace mpvwmp_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl IC;
-                IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -713,9 +685,7 @@ namespace mpvwmp_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl IC;
-                IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -727,9 +697,7 @@ namespace mpvwmp_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl IC;
-                IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -745,9 +713,7 @@ namespace mpvwmp_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -759,9 +725,7 @@ namespace mpvwmp_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -773,9 +737,7 @@ namespace mpvwmp_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -787,9 +749,7 @@ namespace mpvwmp_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -801,9 +761,7 @@ namespace mpvwmp_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -815,9 +773,7 @@ namespace mpvwmp_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -835,9 +791,7 @@ namespace mpvwmp_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -849,9 +803,7 @@ namespace mpvwmp_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -863,9 +815,7 @@ namespace mpvwmp_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -877,9 +827,7 @@ namespace mpvwmp_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -895,9 +843,7 @@ namespace mpvwmp_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -909,9 +855,7 @@ namespace mpvwmp_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1004,10 +948,7 @@ namespace mpvwmp_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable IGV;
-                IGV = null;
-
-                return IGV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1019,10 +960,7 @@ namespace mpvwmp_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable IGV;
-                IGV = null;
-
-                return IGV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1045,9 +983,7 @@ namespace mpvwmp_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1061,9 +997,7 @@ namespace mpvwmp_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1080,9 +1014,7 @@ namespace mpvwmp_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1095,9 +1027,7 @@ namespace mpvwmp_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1113,9 +1043,7 @@ namespace mpvwmp_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1128,9 +1056,7 @@ namespace mpvwmp_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1212,9 +1138,7 @@ namespace mpvwmp_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1227,9 +1151,7 @@ namespace mpvwmp_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1351,9 +1273,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1366,9 +1286,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1381,9 +1299,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1396,9 +1312,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1411,9 +1325,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1426,9 +1338,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1441,9 +1351,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1456,9 +1364,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1476,9 +1382,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1491,9 +1395,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1506,9 +1408,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1521,9 +1421,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1539,9 +1437,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1554,9 +1450,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1569,9 +1463,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1584,9 +1476,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1603,9 +1493,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1618,9 +1506,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1633,9 +1519,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1648,9 +1532,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1666,9 +1548,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1681,9 +1561,7 @@ namespace mpvwmp_
         {
             try
             {
-                bool bServiceResult = true;
-
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1701,9 +1579,7 @@ namespace mpvwmp_
         {
             try
             {
-                object sValue = null;
-
-                return sValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1716,9 +1592,7 @@ namespace mpvwmp_
         {
             try
             {
-                object sValue = null;
-
-                return sValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1731,9 +1605,7 @@ namespace mpvwmp_
         {
             try
             {
-                object sValue = null;
-
-                return sValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1746,9 +1618,7 @@ namespace mpvwmp_
         {
             try
             {
-                object sValue = null;
-
-                return sValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1765,9 +1635,7 @@ namespace mpvwmp_
         {
             try
             {
-                object sValue = null;
-
-                return sValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1780,9 +1648,7 @@ namespace mpvwmp_
         {
             try
             {
-                object sValue = null;
-
-                return sValue;
+                return null;
             }
             catch (Exception ex1)
             {
