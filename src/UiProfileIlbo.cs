@@ -136,7 +136,7 @@ namespace mpvwmp_ {
             try {
                 #region Ramco ILBO Code, ICTYPE-EVENTCHOICE = ILBO CODE, ICONTROLNAME-EVENTNAME = GetDataItemInstances
                 #endregion
-                return Convert.ToInt64(1);
+                return 1;
             } catch (Exception e) {
                 this.FillMessageObject(("ep_ui_prf : GetDataItemInstances(sLinkID = \"" 
                                 + (sLinkID + ("\", sDataItemName = \"" 
@@ -905,7 +905,7 @@ namespace mpvwmp_ {
             try {
                 #region Ramco ILBO Code, ICTYPE-EVENTCHOICE = ILBO CODE, ICONTROLNAME-EVENTNAME = GetDataItemInstances_Start
                 #endregion
-                return Convert.ToInt64(1);
+                return 1;
             } catch (Exception e) {
                 this.FillMessageObject(("mpvwmpexhismeinq : GetDataItemInstances(sLinkID = \"" 
                                 + (sLinkID + ("\", sDataItemName = \"" 
@@ -921,7 +921,7 @@ namespace mpvwmp_ {
             {
                 #region Ramco ILBO Code, ICTYPE-EVENTCHOICE = ILBO CODE, ICONTROLNAME-EVENTNAME = GetDataItemInstances_Start
                 #endregion
-                return Convert.ToInt64(1);
+                return 1;
             }
             catch (Exception e)
             {
@@ -939,7 +939,7 @@ namespace mpvwmp_ {
             try {
                 #region Ramco ILBO Code, ICTYPE-EVENTCHOICE = ILBO CODE, ICONTROLNAME-EVENTNAME = GetDataItemInstances_End
                 #endregion
-                return Convert.ToInt64(1);
+                return 1;
             } catch (Exception e) {
                 this.FillMessageObject(("mpvwmpexhismeinq : GetDataItemInstances(sLinkID = \"" 
                                 + (sLinkID + ("\", sDataItemName = \"" 
@@ -956,7 +956,7 @@ namespace mpvwmp_ {
                 #region Ramco ILBO Code, ICTYPE-EVENTCHOICE = ILBO CODE, ICONTROLNAME-EVENTNAME = GetDataItemInstances_End
                 #endregion
 
-                return Convert.ToInt64(1);
+                return 1;
             }
             catch (Exception e)
             {
@@ -974,7 +974,7 @@ namespace mpvwmp_ {
             try {
                 #region Ramco ILBO Code, ICTYPE-EVENTCHOICE = ILBO CODE, ICONTROLNAME-EVENTNAME = GetDataItemInstances_ErrHdlr
                 #endregion
-                return Convert.ToInt64(1);
+                return 1;
             } catch (Exception e) {
                 this.FillMessageObject(("mpvwmpexhismeinq : GetDataItemInstances(sLinkID = \"" 
                                 + (sLinkID + ("\", sDataItemName = \"" 
@@ -991,7 +991,7 @@ namespace mpvwmp_ {
                 #region Ramco ILBO Code, ICTYPE-EVENTCHOICE = ILBO CODE, ICONTROLNAME-EVENTNAME = GetDataItemInstances_ErrHdlr
                 #endregion
 
-                return Convert.ToInt64(1);
+                return 1;
             }
             catch (Exception e)
             {
