@@ -127,7 +127,7 @@ namespace mpvwmp_
 
             try
             {
-                #region <Actual Code>origina
+                #region <Actual Code>
                 #endregion <Actual Code>
 
                 //dumy return

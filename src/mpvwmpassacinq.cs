@@ -2697,7 +2697,7 @@ namespace mpvwmp_
             return true;
         }
 
-        #region ILayoutEngine Members
+        #region BeginExecuteService
 
         /// <summary>
         /// These service hooks take no context table and return true for every call.
